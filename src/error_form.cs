@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace superTools
+{
+    public partial class error_form : Form
+    {
+        public error_form()
+        {
+            InitializeComponent();
+        }
+    }
+}
