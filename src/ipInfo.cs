@@ -49,6 +49,8 @@ namespace superTools
                         item.GetPhysicalAddress().ToString().Length <= 12 && !(string.IsNullOrEmpty(item.GetPhysicalAddress().ToString())))
                     {
                         num = 0;
+                        // An adapter without a gateway or an IPv4 address shows as not connected.
+                        ip = yanma = wangguan = dns = "0.0.0.0"; wangkaname = "(未连接)";
                         // Speed is in bits per second, and integer division drops the remainder:
                         // 100,000,000 becomes 100.
                         wangkaxinxi = "Name：" + item.Name + "\r\nID：" + item.Id + "\r\n描述信息：" + item.Description + "\r\n类型：" + item.NetworkInterfaceType + "\r\n速度：" + item.Speed / 1000 / 1000 + "  MB" + "\r\nMAC 地址：" + item.GetPhysicalAddress();

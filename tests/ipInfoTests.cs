@@ -32,19 +32,21 @@ namespace superTools.Tests
         {
             try
             {
-                // The peer gets the lower interface index, so lan2 is listed first.
+                // The peer gets the lower interface index, so lan2 and off2 are listed first.
+                // lan2 and off1 have no gateway, off2 has no address.
                 Assert.Equal(0, Ip("link add lan1 type veth peer name lan2",
                     "addr add 198.51.100.2/24 dev lan1", "addr add 203.0.113.2/24 dev lan2",
                     "link set lan1 up", "link set lan2 up",
                     "route add default via 198.51.100.1 dev lan1",
-                    "route add default via 203.0.113.1 dev lan2 metric 200",
                     "link add Virtual0 type veth peer name Virtual1",
-                    "addr add 198.51.100.9/24 dev Virtual0", "link set Virtual0 up"));
+                    "addr add 198.51.100.9/24 dev Virtual0", "link set Virtual0 up",
+                    "link add off1 type veth peer name off2", "addr add 192.0.2.2/24 dev off1"));
                 using (var form = new ipInfo())
                 {
                     var tabs = Show(form);
-                    Assert.Equal(new[] { "有线网卡1", "有线网卡2" }, tabs.Select(t => t.Text));
-                    Assert.Equal("203.0.113.2", tabs[0].Controls[0].Controls["ip_1"].Text);
+                    Assert.Equal(new[] { "有线网卡1(未连接)", "有线网卡2", "有线网卡3(未连接)", "有线网卡4(未连接)" }, tabs.Select(t => t.Text));
+                    Assert.Equal("0.0.0.0", tabs[2].Controls[0].Controls["ip_1"].Text);
+                    Assert.Equal("0.0.0.0", tabs[3].Controls[0].Controls["gate_1"].Text);
                     var page = Assert.IsType<ipInfo_tabpage>(tabs[1].Controls[0]);
                     Assert.Equal("198.51.100.2", page.Controls["ip_1"].Text);
                     Assert.Equal("255.255.255.0", page.Controls["mask_1"].Text);
@@ -56,24 +58,32 @@ namespace superTools.Tests
             }
             finally
             {
-                Ip("link del lan1", "link del Virtual0");
+                Ip("link del lan1", "link del Virtual0", "link del off1");
             }
         }
 
         [Fact]
-        public void AdapterWithoutIPv4ShowsErrorTab()
+        public void AddressGoneWhileReadingShowsErrorTab()
         {
             try
             {
-                Assert.Equal(0, Ip("link add bare0 type veth peer name bare1"));
+                // gone1, listed first, has no address; once its tab is added, gone0 loses an
+                // address that was listed, so its mask can't be read.
+                Assert.Equal(0, Ip("link add gone0 type veth peer name gone1",
+                    "addr add 198.51.100.2/24 dev gone0", "addr add 192.0.2.2/24 dev gone0",
+                    "link set gone0 up", "link set gone1 up", "route add default via 198.51.100.1 dev gone0"));
                 using (var form = new ipInfo())
                 {
-                    Assert.IsType<error_form>(Assert.Single(Show(form)).Controls[0]);
+                    form.Controls.OfType<TabControl>().Single().ControlAdded += (sender, e) => Ip("addr del 192.0.2.2/24 dev gone0");
+                    var tabs = Show(form);
+                    Assert.Equal(2, tabs.Length);
+                    Assert.Equal("有线网卡1(未连接)", tabs[0].Text);
+                    Assert.IsType<error_form>(tabs[1].Controls[0]);
                 }
             }
             finally
             {
-                Ip("link del bare0");
+                Ip("link del gone0");
             }
         }
     }
