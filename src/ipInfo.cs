@@ -39,8 +39,7 @@ namespace superTools
         {
             try
             {
-                System.Net.NetworkInformation.NetworkInterface[] arr = System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces();
-                foreach (System.Net.NetworkInformation.NetworkInterface item in arr)
+                foreach (System.Net.NetworkInformation.NetworkInterface item in System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces())
                 {
                     // Only adapters whose description lacks "Virtual", "虚拟" and "Adapter" are
                     // listed. The MAC string must also be non-empty and at most 12 hex characters,
